@@ -14,12 +14,24 @@ namespace Administration.Pages
 
         List<string> languageKeys;
         List<string> languageValues;
-        static string connectionString = "CONNECTION_STRING";
+        static string connectionString = "DataSource=" + env.DataSource + "; Password=" + env.Password;
 
 
         public General()
         {
             InitializeComponent();
+
+            languageKeys = new List<string> { "en-US", "zh-CN", "zh-TW", "ja-JP", "ko-KR", "de-DE", "fr-FR", "es-ES", "it-IT", "pt-BR", "ru-RU", "ar-SA", "th-TH" };
+            languageValues = new List<string> { "en", "zh-cn", "zh-tw", "ja", "ko", "de", "fr", "es", "it", "pt", "ru", "ar", "th" };
+            volumeLevels = new double[MAX_VOLUME];
+            for (int i = 0; i < MAX_VOLUME; i++)
+            {
+                volumeLevels[i] = (double)i / (MAX_VOLUME - 1);
+            }
+            musicPlayer = new DigitalCenter.Utils.MusicPlayer();
+
+            if (!env.IsDesignMode)
+                SetCurrentSelect();
         }
 
 

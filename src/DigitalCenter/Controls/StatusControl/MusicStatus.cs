@@ -1,0 +1,7 @@
+namespace DigitalCenter.Controls.StatusControl
+{
+    public class MusicStatus
+    {
+        public string Title { get; set; }
+    }
+}

@@ -161,9 +161,19 @@ namespace Administration.Tests
             Assert.Equal(13.0 / 39, player.Volume, 6);
             Assert.Equal(13, Stored("Volume").IntValue);
 
-            Raise(trackBar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            string directory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetTempPath();
+            try
+            {
+                Raise(trackBar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = directory;
+            }
             Assert.True(mediaPlayer.IsPlaying);
             Assert.EndsWith("res/music.mp3", mediaPlayer.Source.AbsolutePath);
+            Assert.True(File.Exists(mediaPlayer.Source.LocalPath));
             Raise(trackBar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Assert.False(mediaPlayer.IsPlaying);
         }
@@ -181,6 +191,13 @@ namespace Administration.Tests
             options[7].Checked = true;
             options[2].Checked = false;
             Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 0, 1 }, names.Select(n => Stored(n).IntValue).ToArray());
+
+            this.form.Dispose();
+            this.form = null;
+            options = Find<Control>("chkOptions").Controls.OfType<CheckBox>().ToArray();
+            Assert.Equal(new[] { true, false, false, false, false, false, false, true }, options.Select(o => o.Checked).ToArray());
+            options[3].Checked = true;
+            Assert.Equal(new[] { 0, 0, 0, 1, 0, 0, 0, 1 }, names.Select(n => Stored(n).IntValue).ToArray());
         }
 
         [Fact]

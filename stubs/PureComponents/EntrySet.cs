@@ -1,6 +1,6 @@
 // Stand-in for PureComponents EntrySet (a commercial control suite no registry serves):
 // the shared option types, the buttons and check box as their Windows Forms counterparts,
-// and the multi-list as one check box per item.
+// and the multi-list as one check box per item, kept in step with the item's CheckState.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -114,6 +114,7 @@ namespace PureComponents.EntrySet.Lists
             foreach (MultiListItem item in this.Items)
             {
                 System.Windows.Forms.CheckBox box = new System.Windows.Forms.CheckBox() { Text = item.Text, AutoSize = true };
+                item.Box = box;
                 box.CheckedChanged += delegate
                 {
                     item.CheckState = box.CheckState;
@@ -129,9 +130,24 @@ namespace PureComponents.EntrySet.Lists
 
     public class MultiListItem
     {
+        internal System.Windows.Forms.CheckBox Box;
+
+        private CheckState checkState;
+
         public bool AllowSelect { get; set; }
 
-        public CheckState CheckState { get; set; }
+        public CheckState CheckState
+        {
+            get { return this.checkState; }
+            set
+            {
+                this.checkState = value;
+                if (this.Box != null)
+                {
+                    this.Box.CheckState = value;
+                }
+            }
+        }
 
         public string Description { get; set; }
 

@@ -79,6 +79,19 @@ namespace Administration.Pages
                     item.Checked = false;
                 }
             }
+
+            using (System.Data.SqlServerCe.SqlCeConnection cnnSrc = new System.Data.SqlServerCe.SqlCeConnection(connectionString))
+            {
+                cnnSrc.Open();
+                var persist = new DigitalCenter.Persists.ConfigSettingsPersist(cnnSrc);
+                var options = new[] { "OnlyRemind", "DingdingLoopRemind", "DingdingAngry", "PlayUrgeMusic", "PlayRemindMusic", "AnimateTitle", "ExitPassword", "SetPassword" }
+                    .Select(x => persist.GetValue(x)).ToList();
+                for (int i = 0; i < options.Count; i++)
+                {
+                    if (options[i] != null)
+                        chkOptions.Items[i].CheckState = options[i].IntValue == (i == 0 ? 0 : 1) ? CheckState.Checked : CheckState.Unchecked;
+                }
+            }
         }
 
         private void listViewLanguage_ItemChecked(object sender, ItemCheckedEventArgs e)
@@ -120,7 +133,7 @@ namespace Administration.Pages
         private void trackBar1_MouseDown(object sender, MouseEventArgs e)
         {
             musicPlayer.PlayFile(
-                new Uri(Environment.CurrentDirectory + "\\res\\music.mp3"), 
+                new Uri(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "res\\music.mp3")), 
                 new DigitalCenter.Controls.StatusControl.MusicStatus() { Title="测试歌曲1111" });
         }
 

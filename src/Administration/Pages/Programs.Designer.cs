@@ -452,7 +452,7 @@ namespace Administration.Pages
             this.validationExtender1.SetEvaluator(this, evaluator15);
             this.Name = "Programs";
             this.visualExtender1.SetStyleSource(this, PureComponents.EntrySet.Extenders.VisualExtender.StyleSource.Global);
-            this.Load += new System.EventHandler(this.Playlists_Load);
+            this.Load += new System.EventHandler(this.Programs_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();

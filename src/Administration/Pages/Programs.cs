@@ -13,7 +13,7 @@ namespace Administration.Pages
             InitializeComponent();
         }
 
-        private void Playlists_Load(object sender, EventArgs e)
+        private void Programs_Load(object sender, EventArgs e)
         {
             if (!Utils.env.IsDesignMode)
             {

@@ -148,7 +148,7 @@ namespace Administration.Pages
         {
             if (env.IsDesignMode)
                 return;
-            int i = Convert.ToInt32((sender as System.Windows.Forms.TrackBar).Value);
+            int i = (sender as System.Windows.Forms.TrackBar).Value;
 
             musicPlayer.Volume = volumeLevels[i];
 
